@@ -20,7 +20,7 @@ namespace Plugin.Extension.LogEventSinks
         public void Emit(LogEvent logEvent)
         {
             // A null format provider renders the message with the current culture.
-            var log = logEvent.RenderMessage(_formatProvider);
+            var log = logEvent.RenderMessage(_formatProvider ?? System.Globalization.CultureInfo.CurrentCulture);
 
             // Error with an exception must be checked before plain Error so the exception reaches
             // the host log instead of being dropped.
